@@ -181,9 +181,7 @@ namespace App
         public frmPokerGame()
         {
             InitializeComponent();
-            // Seeded from the current millisecond, so only 1000 different starting sequences are
-            // possible.
-            mRandomGen = new Random(DateTime.Now.Millisecond);
+            mRandomGen = new Random();
 
             for (int i = 0; i < MAX_PLAYERS; i++)
             {
