@@ -753,8 +753,8 @@ namespace App
                         threeOfKind = true;
                     }
                 }
-                //pair and two pair code
-                else if (p.Value >= 2)
+                //pair and two pair code; a third pair is left out so the fill-up loop picks the kicker
+                else if (p.Value >= 2 && !twoPair)
                 {
                     //if you already have three of a kind so you can check for a full house
                     if (threeOfKind)
