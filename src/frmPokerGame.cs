@@ -1184,7 +1184,7 @@ namespace App
         }
 
         /// <summary>
-        /// When the current bet is at least the whole stack, the only choices are fold or call for
+        /// When what the seat owes is at least its whole stack, the only choices are fold or call for
         /// the rest of the stack. When the seat has already matched the bet, it may check or bet;
         /// otherwise it may call the difference or raise.
         /// </summary>
@@ -1196,7 +1196,7 @@ namespace App
             }
 
             OptionsVisible(true);
-            if (CurrentBet >= PlayerChips[i])
+            if (CurrentBet - PlayerChipsCommitted[i] >= PlayerChips[i])
             {
                 btnCheck.Text = "Call " + PlayerChips[i].ToString();
                 btnBet.Visible = false;
