@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -67,7 +68,7 @@ namespace PokerGame.Tests
 
                 table.Click("btnCheck_Click", 2);
 
-                Assert.Equal(new[] { 101, 99, 100 }, new[] { table.Ints("PlayerChips")[0], table.Ints("PlayerChips")[1], table.Ints("PlayerChips")[2] });
+                Assert.Equal(new[] { 101, 99, 100 }, table.Ints("PlayerChips").Take(3));
                 Assert.Equal("Best Hand!", table.Get<Label[]>("lblPlayer")[0].Text);
                 Assert.Equal("Best Hand!", table.Get<Label[]>("lblPlayer")[2].Text);
             }
