@@ -440,7 +440,7 @@ namespace App
 
         /// <summary>
         /// Image files are looked up under Images by name: none.png for an empty slot, back.png for
-        /// a hidden card, and the card ID for a face-up card.
+        /// a hidden card, and the card ID for a face-up card. The image it replaces is disposed.
         /// </summary>
         private bool DisplayCard(int HoleCardID, PictureBox picBox, bool ShowFront)
         {
@@ -457,7 +457,12 @@ namespace App
                 }
             }
             Image image = Image.FromFile("Images/" + imageName + ".png");
+            Image oldImage = picBox.Image;
             picBox.Image = image;
+            if (oldImage != null)
+            {
+                oldImage.Dispose();
+            }
             return true;
         }
 
@@ -490,7 +495,12 @@ namespace App
         private bool HideCard(PictureBox picBox)
         {
             Image image = Image.FromFile("Images/none.png");
+            Image oldImage = picBox.Image;
             picBox.Image = image;
+            if (oldImage != null)
+            {
+                oldImage.Dispose();
+            }
             return true;
         }
 
