@@ -377,9 +377,8 @@ namespace App
         {
             if (!IsValidHoleCard(HoleCardID))
             {
-                int card = Deck[0];
+                HoleCardID = Deck[0];
                 Deck.RemoveAt(0);
-                HoleCardID = card;
                 txtDeckSize.Text = Deck.Count.ToString();
                 return true;
             }
@@ -947,8 +946,7 @@ namespace App
             Dictionary<int, ulong> ranks = new Dictionary<int, ulong>();
             foreach (int player in ActivePlayers)
             {
-                ulong rank = DetermineRank(PlayerHoleCardID1[player], PlayerHoleCardID2[player]);
-                ranks.Add(player, rank);
+                ranks.Add(player, DetermineRank(PlayerHoleCardID1[player], PlayerHoleCardID2[player]));
             }
 
             ulong bestRank = 0;
@@ -1430,8 +1428,7 @@ namespace App
         /// </summary>
         private bool BetPot(int i, int Chips)
         {
-            int bet = BetAmount;
-            bet = CommitChips(i, bet);
+            int bet = CommitChips(i, BetAmount);
             Pot += bet;
             txtPot.Text = Pot.ToString();
             CurrentBet += bet;
