@@ -536,9 +536,9 @@ namespace App
         /// list must hold at least five entries. Values top out at 14, so the largest result, about
         /// 1.4 billion, still fits in an int before the conversion.
         /// </summary>
-        private ulong CalculateRankValue(List<int> List)//for determining which value is higher in the event that poker rules wont go for it
+        private ulong CalculateRankValue(List<int> Values)//for determining which value is higher in the event that poker rules wont go for it
         {
-            return Convert.ToUInt64(List[0] * 100000000 + List[1] * 1000000 + List[2] * 10000 + List[3] * 100 + List[4]);
+            return Convert.ToUInt64(Values[0] * 100000000 + Values[1] * 1000000 + Values[2] * 10000 + Values[3] * 100 + Values[4]);
         }
 
         /// <summary>
@@ -547,14 +547,14 @@ namespace App
         /// index 0 and CalculateRankValue reads it from there. Example: 14, 9, 8, 7, 6, 5 finds the
         /// run at i = 4, removes one entry, and leaves 9, 8, 7, 6, 5.
         /// </summary>
-        private bool IsStraight(ref List<int> List)//for determining straight was getting repetitive to write so i made it a whole function
+        private bool IsStraight(ref List<int> Values)//for determining straight was getting repetitive to write so i made it a whole function
         {
             int straightCounter = 0;
-            if (!(List.Count < 5)) //just to make sure we dont go into exception range and kill program
+            if (!(Values.Count < 5)) //just to make sure we dont go into exception range and kill program
             {
-                for (int i = 0; i < List.Count - 1; i++)//code to determine whether a straight exist or not
+                for (int i = 0; i < Values.Count - 1; i++)//code to determine whether a straight exist or not
                 {
-                    if (List[i] - 1 == List[i + 1])
+                    if (Values[i] - 1 == Values[i + 1])
                     {
                         straightCounter++;
                         if (straightCounter >= 4)
@@ -563,7 +563,7 @@ namespace App
                             // that sit before the start of the five-card run.
                             for (int j = 0; j < i - 3; j++)
                             {
-                                List.RemoveAt(0);
+                                Values.RemoveAt(0);
                             }
                             return true;
                         }
@@ -589,9 +589,9 @@ namespace App
             List<int> listID = new List<int>();
             List<int> listValue = new List<int>();
             List<int> listSuit = new List<int>();
-            List<int> listValue2 = new List<int>();
-            List<int> listValue3 = new List<int>();
-            List<int> listValue4 = new List<int>();
+            List<int> listFlushValue = new List<int>();
+            List<int> listStraightValue = new List<int>();
+            List<int> listStraightFlushValue = new List<int>();
             List<int> foundCards = new List<int>();
             bool hasStraightFlush = false;
             bool fourOfKind = false;
@@ -637,23 +637,23 @@ namespace App
                 return handRank;
             }
 
-            Dictionary<int, int> SuitRank = new Dictionary<int, int>();//dictionary for comparing suits
+            Dictionary<int, int> SuitCount = new Dictionary<int, int>();//dictionary for comparing suits
             foreach (int s in listSuit)
             {
-                if (!SuitRank.ContainsKey(s))
+                if (!SuitCount.ContainsKey(s))
                 {
-                    SuitRank[s] = 0;
+                    SuitCount[s] = 0;
                 }
-                SuitRank[s]++;
+                SuitCount[s]++;
             }
             // Seven cards can hold at most one suit with five or more cards, so stopping at the
             // first match is enough.
-            foreach (KeyValuePair<int, int> pair1 in SuitRank)//comparing suits to each other and setting max suit and setting bool hasFlush
+            foreach (KeyValuePair<int, int> entry in SuitCount)//comparing suits to each other and setting max suit and setting bool hasFlush
             {
-                if (pair1.Value >= 5)
+                if (entry.Value >= 5)
                 {
                     hasFlush = true;
-                    suit = pair1.Key;
+                    suit = entry.Key;
                     break;
                 }
             }
@@ -667,61 +667,61 @@ namespace App
                     if (GetSuit(j) == suit)//getting suited card
                     {
                         int check = GetValue(j);
-                        if (!listValue2.Contains(check))
+                        if (!listFlushValue.Contains(check))
                         {
-                            listValue2.Add(check);
+                            listFlushValue.Add(check);
                         }
                     }
                 }
                 //sorting the values so the ace redundency code can be executed
-                listValue2.Sort();
-                listValue2.Reverse();
+                listFlushValue.Sort();
+                listFlushValue.Reverse();
             }
 
             //checking for straight
             foreach (int i in listValue)
             {
-                if (!listValue3.Contains(i))
+                if (!listStraightValue.Contains(i))
                 {
-                    listValue3.Add(i);
+                    listStraightValue.Add(i);
                 }
             }
             //ace redundency code so that ace and 5 high straight can be checked with the fewest code possible
-            if (listValue3.Contains(14))
+            if (listStraightValue.Contains(14))
             {
-                listValue3.Add(1);
+                listStraightValue.Add(1);
             }
             //bool for determining the straight
-            hasStraight = IsStraight(ref listValue3);
+            hasStraight = IsStraight(ref listStraightValue);
 
             //determining flush if exists and executing straight flush code
             if (hasFlush && hasStraight)
             {
-                listValue4 = listValue2;
-                if (listValue4.Contains(14))
+                listStraightFlushValue = listFlushValue;
+                if (listStraightFlushValue.Contains(14))
                 {
-                    listValue4.Add(1);
+                    listStraightFlushValue.Add(1);
                 }
-                listValue4.Sort();
-                listValue4.Reverse();
+                listStraightFlushValue.Sort();
+                listStraightFlushValue.Reverse();
                 //bool for determining straight flush, using different lsitValue cause a straight flush.
-                hasStraightFlush = IsStraight(ref listValue4);
+                hasStraightFlush = IsStraight(ref listStraightFlushValue);
             }
 
             //determinig four of kind, full house, three of kind, two pair, and pair
             //comparing values to see how many same values show up for each value
-            Dictionary<int, int> Compare = new Dictionary<int, int>();
+            Dictionary<int, int> ValueCount = new Dictionary<int, int>();
             // Counts how many times each value occurs. Keys are inserted in descending value
             // order, because listValue is sorted high to low.
             foreach (int v in listValue)
             {
-                if (!Compare.ContainsKey(v))
+                if (!ValueCount.ContainsKey(v))
                 {
-                    Compare[v] = 0;
+                    ValueCount[v] = 0;
                 }
-                Compare[v]++;
+                ValueCount[v]++;
             }
-            foreach (KeyValuePair<int, int> p in Compare)
+            foreach (KeyValuePair<int, int> p in ValueCount)
             {
                 //if four of a kind is found
                 if (p.Value >= 4)
@@ -804,7 +804,7 @@ namespace App
             //highest hand chosen
             if (hasStraightFlush)
             {
-                handRank = CalculateRankValue(listValue4);
+                handRank = CalculateRankValue(listStraightFlushValue);
                 handRank += 80000000000;
             }
             else if (fourOfKind)
@@ -819,12 +819,12 @@ namespace App
             }
             else if (hasFlush)
             {
-                handRank = CalculateRankValue(listValue2);
+                handRank = CalculateRankValue(listFlushValue);
                 handRank += 50000000000;
             }
             else if (hasStraight)
             {
-                handRank = CalculateRankValue(listValue3);
+                handRank = CalculateRankValue(listStraightValue);
                 handRank += 40000000000;
             }
             else if (threeOfKind)
