@@ -157,7 +157,7 @@ namespace App
         private TextBox[] txtPlayerChips = new TextBox[MAX_PLAYERS];
         private PictureBox[] picPlayerHole1 = new PictureBox[MAX_PLAYERS];
         private PictureBox[] picPlayerHole2 = new PictureBox[MAX_PLAYERS];
-        private bool HandsDelt = false;
+        private bool HandsDealt = false;
         private bool LastToActHadAction = false;
         private bool FlopShown = false;
         private bool TurnShown = false;
@@ -1198,7 +1198,7 @@ namespace App
         /// </summary>
         private bool UpdateButtonText(int i)
         {
-            if (!HandsDelt || Showdown || !chkPlayer[i].Checked || PlayerChips[i] == 0)
+            if (!HandsDealt || Showdown || !chkPlayer[i].Checked || PlayerChips[i] == 0)
             {
                 return OptionsVisible(false);
             }
@@ -1491,7 +1491,7 @@ namespace App
                 DealHole2(ActivePlayer);
             } while (ActivePlayer != DealerPlayer);
 
-            HandsDelt = true;
+            HandsDealt = true;
             DisplayAllCards();
             ShowAllRanks();
 
@@ -1521,7 +1521,7 @@ namespace App
             ShowAllRanks();
             ResetCommittedChips();
             LastToActHadAction = false;
-            HandsDelt = false;
+            HandsDealt = false;
             FlopShown = false;
             TurnShown = false;
             RiverShown = false;

@@ -98,7 +98,7 @@ namespace PokerGame.Tests
             {
                 Button call = table.Get<Button>("btnCheck");
                 Button bet = table.Get<Button>("btnBet");
-                table.Set("HandsDelt", true);
+                table.Set("HandsDealt", true);
                 table.Set("CurrentBet", 60);
                 table.Set("BetAmount", 4);
                 table.Ints("PlayerChipsCommitted")[0] = 44;
