@@ -493,14 +493,7 @@ namespace App
 
         private bool HideCard(PictureBox picBox)
         {
-            Image image = Image.FromFile("Images/none.png");
-            Image oldImage = picBox.Image;
-            picBox.Image = image;
-            if (oldImage != null)
-            {
-                oldImage.Dispose();
-            }
-            return true;
+            return DisplayCard(0, picBox, false);
         }
 
         private bool HideAllCards()
